@@ -12,7 +12,7 @@ public class TheMoon : CementMod
     public GameObject _Background;
     public AudioClip _MoonMusic;
 
-    public void Init()
+    public void Start()
     {
        
         AssetBundle bundle = AssetBundle.LoadFromFile(Path.Combine(modDirectoryPath, "themoon"));
