@@ -33,8 +33,7 @@ public class TheMoon : CementMod
         {
             if (Keyboard.current.pKey.wasPressedThisFrame)
             {
-                CustomRotationConfig customRotationConfig = new(new string[] { "The Moon" }, 8, GameMode.Stronghold, false, 300);
-                CustomSceneManager.StartCustomGame(customRotationConfig);
+                CustomSceneManager.StartCustomGame(new CustomRotationConfig(new string[] { "The Moon" }, 8, GameMode.Stronghold, false, 300));
             }
         }
     }
